@@ -655,7 +655,9 @@ namespace MDC20
         private void RadMainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Exiting the application also closes the settings and about windows opened with Show.
-            Application.Exit();
+            // Exit closes this window again with ApplicationExitCall, which must not exit again.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void cmdBarBtnHelp_Click(object sender, EventArgs e)
