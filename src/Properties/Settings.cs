@@ -3,25 +3,25 @@ using System.Configuration;
 namespace MDC20.Properties
 {
     /// <summary>
-    /// The user's settings. Their defaults are in App.config; the settings window saves PortName.
+    /// The user's settings. Their defaults stand here and in App.config; the settings window saves PortName.
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
-        [UserScopedSetting]
+        [UserScopedSetting, DefaultSettingValue("COM1")]
         public string PortName { get { return (string)this["PortName"]; } set { this["PortName"] = value; } }
 
-        [UserScopedSetting]
+        [UserScopedSetting, DefaultSettingValue("9600")]
         public string BaudRate { get { return (string)this["BaudRate"]; } set { this["BaudRate"] = value; } }
 
-        [UserScopedSetting]
+        [UserScopedSetting, DefaultSettingValue("No")]
         public string DriverMode { get { return (string)this["DriverMode"]; } set { this["DriverMode"] = value; } }
 
-        [UserScopedSetting]
+        [UserScopedSetting, DefaultSettingValue("0")]
         public string BoardAddress { get { return (string)this["BoardAddress"]; } set { this["BoardAddress"] = value; } }
 
-        [UserScopedSetting]
+        [UserScopedSetting, DefaultSettingValue("Simple")]
         public string EncoderMode { get { return (string)this["EncoderMode"]; } set { this["EncoderMode"] = value; } }
     }
 }
