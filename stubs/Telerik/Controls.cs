@@ -57,8 +57,14 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
+    /// <summary>A label that sizes itself to its text unless AutoSize is turned off.</summary>
     public class RadLabel : Label, ISupportInitialize
     {
+        public RadLabel()
+        {
+            AutoSize = true;
+        }
+
         public string ThemeName { get; set; }
         public ContentAlignment TextAlignment { get { return TextAlign; } set { TextAlign = value; } }
         public void BeginInit() { }
