@@ -216,6 +216,7 @@ namespace MDC20
                         byte[] sendData = new byte[2] { (byte)Id, cwQuadrature };
                         byte[] receiveData = new byte[8];
                         serialPort1.Write(sendData, 0, 2);
+                        Thread.Sleep(5);
                         // On a reply that is not an integer, res1 is false, so the meter keeps its
                         // last value and colour. A non-negative count shows green and a negative
                         // count shows red.
