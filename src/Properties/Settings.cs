@@ -3,7 +3,7 @@ using System.Configuration;
 namespace MDC20.Properties
 {
     /// <summary>
-    /// The user's settings. Their defaults stand here and in App.config; the settings window saves PortName.
+    /// The user's settings. Their defaults stand here; the settings window saves PortName.
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
