@@ -556,6 +556,16 @@ namespace MDC20
             txtNotifications0.Text = "";
         }
 
+        private void saveAllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Saves the notifications of the box that the menu was opened on. Cancel writes nothing.
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "Text files (*.txt)|*.txt";
+
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                System.IO.File.WriteAllText(saveFileDialog.FileName, contextMenuStrip1.SourceControl.Text);
+        }
+
         private void radCbxEnableMotor2_ToggleStateChanged(object sender, Telerik.WinControls.UI.StateChangedEventArgs args)
         {
             // The speed is restored from the trackbar on every toggle. The disabled branch then
