@@ -4,7 +4,7 @@
 // motor's direction, speed and acceleration with an encoder count that advances with that speed, and
 // the stepper's drive mode, speed and position. It answers only frames whose id is its address, and
 // prints a line for each frame that it handles.
-// Usage: mono Board.exe PORT [DC|Stepper|Settings] [ADDRESS]
+// Usage: mono Board.exe PORT [DC|Stepper|Settings] [ADDRESS] [Simple|Quadrature]
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -37,6 +37,7 @@ namespace Board
         {
             mode = args.Length > 1 ? args[1] : "DC";
             address = args.Length > 2 ? int.Parse(args[2]) : 0;
+            quadrature = args.Length > 3 && args[3] == "Quadrature";
             input = new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             output = new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             Console.WriteLine("board ready: " + Info());
