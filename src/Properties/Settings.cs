@@ -9,6 +9,14 @@ namespace MDC20.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        /// <summary>Sets every setting again before saving, since Mono saves one that was never set as empty.</summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("COM1")]
         public string PortName { get { return (string)this["PortName"]; } set { this["PortName"] = value; } }
 
