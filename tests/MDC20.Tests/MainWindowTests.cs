@@ -41,6 +41,7 @@ namespace MDC20.Tests
 
             Settings.Default.Reload();
             Assert.Equal("/tmp/typed-port", Settings.Default.PortName);
+            int.Parse(Settings.Default.BaudRate);
             Assert.True(settings.IsDisposed);
         }
 
