@@ -58,10 +58,15 @@ namespace Board
             return value;
         }
 
+        static string EncoderMode
+        {
+            get { return quadrature ? "Quadrature" : "Simple"; }
+        }
+
         static string Info()
         {
             return "Motor driver board, " + mode + " mode, address " + address + ", encoder " +
-                   (quadrature ? "Quadrature" : "Simple") + ", baud rate " + baudRates[baudIndex];
+                   EncoderMode + ", baud rate " + baudRates[baudIndex];
         }
 
         /// <summary>Reads one frame: an id, a register and the register's own bytes.</summary>
@@ -81,7 +86,7 @@ namespace Board
                     Answer(id == address, "info " + register, Info() + "\n");
                     break;
                 case 0x75:
-                    Answer(dc, "encoder mode", (quadrature ? "Quadrature" : "Simple") + "\n");
+                    Answer(dc, "encoder mode", EncoderMode + "\n");
                     break;
                 case 0x68:
                     Speed(dc, Next(), Next(), Next(), Next());
@@ -171,7 +176,7 @@ namespace Board
             baudIndex = newBaudIndex;
             quadrature = encoderMode == 1;
             Answer(true, "settings", "Saved: address " + address + ", baud rate " + baudRates[baudIndex] +
-                   ", encoder " + (quadrature ? "Quadrature" : "Simple") + "\n");
+                   ", encoder " + EncoderMode + "\n");
         }
     }
 }
