@@ -103,7 +103,11 @@ namespace MDC20
 
                     for (int j = 0; j < steps; j++)
                     {
-                        radialGaugeNeedleStepper1.Value = j;
+                        if (radRadialGaugeStepper.InvokeRequired)
+                            radRadialGaugeStepper.Invoke((MethodInvoker)delegate
+                            {
+                                radialGaugeNeedleStepper1.Value = j;
+                            });
                         // The delay runs from 0 to 510 ms because the speed text is clamped to
                         // -255..255. Example: 253 gives 2 ms per step, and -255 gives 510 ms.
                         Thread.Sleep(255 - int.Parse(radTxtStepperSpeed.Text));
