@@ -140,31 +140,42 @@ namespace MDC20
         private void readEncoders(object obj)
         {
             byte cwQuadrature = 0x69, ccwQuadrature = 0x6b;
-            int returnValue1 = 0, returnValue2 = 0;
             CancellationToken token = (CancellationToken)obj;
 
             while (true)
             {
                 bool res1 = false, res2 = false;
+                int returnValue1 = 0, returnValue2 = 0;
                 try { token.ThrowIfCancellationRequested(); }
                 catch (OperationCanceledException) { return; }
 
                 // Every pass resends both motor speeds. The sign picks the direction byte:
                 // 0x64/0x66 for motor 1 and 0x65/0x67 for motor 2. A zero speed passes e = false
                 // so the stop frame skips the enable check.
-                if (speedMotor1 > 0)
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x64, speedMotor1, true);
-                else if (speedMotor1 < 0)
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x66, -speedMotor1, true);
-                else
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x64, 0, false);
+                try
+                {
+                    if (speedMotor1 > 0)
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x64, speedMotor1, true);
+                    else if (speedMotor1 < 0)
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x66, -speedMotor1, true);
+                    else
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x64, 0, false);
 
-                if (speedMotor2 > 0)
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x65, speedMotor2, true);
-                else if (speedMotor2 < 0)
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x67, -speedMotor2, true);
-                else
-                    motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x65, 0, false);
+                    if (speedMotor2 > 0)
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x65, speedMotor2, true);
+                    else if (speedMotor2 < 0)
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x67, -speedMotor2, true);
+                    else
+                        motorsSpeed(int.Parse(radTxtIDDC.Text), accelerationMotors, 0x65, 0, false);
+                }
+                catch (Exception ex)
+                {
+                    if (txtNotifications.InvokeRequired)
+                        txtNotifications.BeginInvoke((MethodInvoker)delegate
+                        {
+                            txtNotifications.Text = ex.Message;
+                        });
+                }
 
                 #region get Encoder mode
                 try
@@ -204,7 +215,7 @@ namespace MDC20
                 {
 
                     if (txtNotifications.InvokeRequired)
-                        txtNotifications.Invoke((MethodInvoker)delegate
+                        txtNotifications.BeginInvoke((MethodInvoker)delegate
                         {
                             txtNotifications.Text = ex.Message;
                         });
@@ -227,16 +238,20 @@ namespace MDC20
                         res1 = int.TryParse(serialPort1.ReadLine(), out returnValue1);
                         Thread.Sleep(5);
 
-                        if (returnValue1 >= 0 && res1 == true)
-                            lbDigitalMeterEncoder1.ForeColor = Color.ForestGreen;
-                        else if (returnValue1 < 0 && res1 == true)
-                            lbDigitalMeterEncoder1.ForeColor = Color.Crimson;
-                        if (res1) lbDigitalMeterEncoder1.Value = returnValue1;
+                        if (lbDigitalMeterEncoder1.InvokeRequired)
+                            lbDigitalMeterEncoder1.BeginInvoke((MethodInvoker)delegate
+                            {
+                                if (returnValue1 >= 0 && res1 == true)
+                                    lbDigitalMeterEncoder1.ForeColor = Color.ForestGreen;
+                                else if (returnValue1 < 0 && res1 == true)
+                                    lbDigitalMeterEncoder1.ForeColor = Color.Crimson;
+                                if (res1) lbDigitalMeterEncoder1.Value = returnValue1;
+                            });
                     }
                     catch  (Exception ex)
                     {
                         if (txtNotifications.InvokeRequired)
-                            txtNotifications.Invoke((MethodInvoker)delegate
+                            txtNotifications.BeginInvoke((MethodInvoker)delegate
                             {
                                 txtNotifications.Text = ex.Message;
                             });
@@ -256,17 +271,21 @@ namespace MDC20
                         res2 = int.TryParse(serialPort1.ReadLine(), out returnValue2);
                         Thread.Sleep(5);
 
-                        if (returnValue2 >= 0 && res2 == true)
-                            lbDigitalMeterEncoder2.ForeColor = Color.ForestGreen;
-                        else if (returnValue2 < 0 && res2 == true)
-                            lbDigitalMeterEncoder2.ForeColor = Color.Crimson;
-                        if (res2) lbDigitalMeterEncoder2.Value = returnValue2;
+                        if (lbDigitalMeterEncoder2.InvokeRequired)
+                            lbDigitalMeterEncoder2.BeginInvoke((MethodInvoker)delegate
+                            {
+                                if (returnValue2 >= 0 && res2 == true)
+                                    lbDigitalMeterEncoder2.ForeColor = Color.ForestGreen;
+                                else if (returnValue2 < 0 && res2 == true)
+                                    lbDigitalMeterEncoder2.ForeColor = Color.Crimson;
+                                if (res2) lbDigitalMeterEncoder2.Value = returnValue2;
+                            });
 
                     }
                     catch (Exception ex)
                     {
                         if (txtNotifications.InvokeRequired)
-                            txtNotifications.Invoke((MethodInvoker)delegate
+                            txtNotifications.BeginInvoke((MethodInvoker)delegate
                             {
                                 txtNotifications.Text = ex.Message;
                             });
@@ -310,7 +329,7 @@ namespace MDC20
             catch (Exception ex)
             {
                 if (txtNotifications.InvokeRequired)
-                    txtNotifications.Invoke((MethodInvoker)delegate
+                    txtNotifications.BeginInvoke((MethodInvoker)delegate
                     {
                         txtNotifications.Text = ex.Message;
                     });

@@ -1,6 +1,6 @@
 // Stand-in for LBSoft's industrial controls, which no package registry serves here: only the digital
 // meter, with the members that MDC20 uses, written from those callers. It draws Value through Format
-// in ForeColor, as large as its height allows, and redraws when either changes, from any thread.
+// in ForeColor, as large as its height allows, and redraws when either changes.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -19,15 +19,8 @@ namespace LBSoft.IndustrialCtrls.Meters
 
         public bool Signed { get; set; }
         public object Renderer { get; set; }
-        public string Format { get { return format; } set { format = value; Redraw(); } }
-        public double Value { get { return value; } set { this.value = value; Redraw(); } }
-
-        /// <summary>Redraws on the control's own thread, since Value may be set from another one.</summary>
-        private void Redraw()
-        {
-            if (InvokeRequired) BeginInvoke((MethodInvoker)Invalidate);
-            else Invalidate();
-        }
+        public string Format { get { return format; } set { format = value; Invalidate(); } }
+        public double Value { get { return value; } set { this.value = value; Invalidate(); } }
 
         protected override void OnPaint(PaintEventArgs e)
         {

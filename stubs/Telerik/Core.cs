@@ -49,7 +49,7 @@ namespace Telerik.WinControls
 
         protected void Redraw()
         {
-            if (Gauge != null) Gauge.Redraw();
+            if (Gauge != null) Gauge.Invalidate();
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Telerik's radial gauge (see Core.cs): a panel that draws its arcs, ticks, labels and
 // needles between StartAngle and StartAngle + SweepAngle (degrees, clockwise from three o'clock) for
-// values from 0 to RangeEnd, and redraws when a value or a range changes, from any thread.
+// values from 0 to RangeEnd, and redraws when a value or a range changes.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,15 +23,8 @@ namespace Telerik.WinControls.UI.Gauges
         public List<RadItem> Items { get; } = new List<RadItem>();
         public float StartAngle { get; set; }
         public float SweepAngle { get; set; }
-        public float RangeEnd { get { return rangeEnd; } set { rangeEnd = value; Redraw(); } }
-        public float Value { get { return value; } set { this.value = value; Redraw(); } }
-
-        /// <summary>Redraws on the gauge's own thread, since a needle may be moved from another one.</summary>
-        internal void Redraw()
-        {
-            if (InvokeRequired) BeginInvoke((MethodInvoker)Invalidate);
-            else Invalidate();
-        }
+        public float RangeEnd { get { return rangeEnd; } set { rangeEnd = value; Invalidate(); } }
+        public float Value { get { return value; } set { this.value = value; Invalidate(); } }
 
         internal float Radius { get { return Math.Min(ClientSize.Width, ClientSize.Height) / 2f; } }
 

@@ -87,6 +87,20 @@ namespace MDC20.Tests
         }
 
         [Fact]
+        public void AnAddressThatIsNotANumberIsReportedAndDisconnectStillClosesThePort()
+        {
+            Connect(new Cable("DC"));
+            Get<TabControl>("radPageView1").SelectedTab = Get<TabPage>("radPageViewDC");
+            Get<TextBox>("radTxtIDDC").Text = "";
+            Assert.True(Ui.WaitFor(() => Get<RichTextBox>("txtNotifications").Text.Contains("Input string was not in a correct format")));
+
+            // The loop reports on every pass, so a report is on its way when USB is pressed.
+            System.Threading.Thread.Sleep(100);
+            Ui.ClickCommand(form, "USB");
+            Assert.False(Get<SerialPort>("serialPort1").IsOpen);
+        }
+
+        [Fact]
         public void DcSpeedsEnablesAndAccelerationReachTheBoardAndTheGauges()
         {
             Connect(new Cable("DC"));
@@ -111,6 +125,7 @@ namespace MDC20.Tests
         public void EachEncoderMeterShowsItsOwnCountInGreenOrRed()
         {
             Connect(new Cable("DC", 0, "Quadrature"));
+            Get<TabControl>("radPageView1").SelectedTab = Get<TabPage>("radPageViewDC");
             Get<CheckBox>("radCbxEnableMotor1").Checked = true;
             Get<CheckBox>("radCbxEnableMotor2").Checked = true;
             Get<TrackBar>("trackBarSpeedMotor1").Value = 200;
@@ -123,6 +138,7 @@ namespace MDC20.Tests
             Assert.True(cable.Said("encoder 1 quadrature") && cable.Said("encoder 2 quadrature"));
             Assert.Equal(Color.ForestGreen, meter1.ForeColor);
             Assert.Equal(Color.Crimson, meter2.ForeColor);
+            Assert.DoesNotContain("Cross-thread", Get<RichTextBox>("txtNotifications").Text);
         }
 
         [Fact]

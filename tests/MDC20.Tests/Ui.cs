@@ -20,8 +20,10 @@ namespace MDC20.Tests
         public static readonly string[] NotificationBoxes = { "txtNotifications", "txtNotifications2", "txtNotifications0" };
         public static readonly string[] InfoBoxes = { "txtInfo", "txtInfo2", "txtInfo0" };
 
+        /// <summary>A control touched from another thread throws here, as it does under a debugger.</summary>
         public static RadMainForm Open()
         {
+            Control.CheckForIllegalCrossThreadCalls = true;
             RadMainForm form = new RadMainForm();
             form.Show();
             Application.DoEvents();
