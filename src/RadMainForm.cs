@@ -139,7 +139,7 @@ namespace MDC20
 
         private void readEncoders(object obj)
         {
-            byte cwQuadrature = 0x69, ccwQuadrature = 0x6b;
+            byte encoder1Query = 0x69, encoder2Query = 0x6b;
             CancellationToken token = (CancellationToken)obj;
 
             while (true)
@@ -202,13 +202,13 @@ namespace MDC20
 
                     if (Simple > -1)
                     {
-                        cwQuadrature = 0x69;
-                        ccwQuadrature = 0x6b;
+                        encoder1Query = 0x69;
+                        encoder2Query = 0x6b;
                     }
                     else if (Quadrature > -1)
                     {
-                        cwQuadrature = 0x6d;
-                        ccwQuadrature = 0x6e;
+                        encoder1Query = 0x6d;
+                        encoder2Query = 0x6e;
                     }
                 }
                 catch (Exception ex)
@@ -228,7 +228,7 @@ namespace MDC20
                     try
                     {
                         int Id = int.Parse(radTxtIDDC.Text);
-                        byte[] sendData = new byte[2] { (byte)Id, cwQuadrature };
+                        byte[] sendData = new byte[2] { (byte)Id, encoder1Query };
                         byte[] receiveData = new byte[8];
                         serialPort1.Write(sendData, 0, 2);
                         Thread.Sleep(5);
@@ -264,7 +264,7 @@ namespace MDC20
                     try
                     {
                         int Id = int.Parse(radTxtIDDC.Text);
-                        byte[] sendData = new byte[2] { (byte)Id, ccwQuadrature };
+                        byte[] sendData = new byte[2] { (byte)Id, encoder2Query };
                         byte[] receiveData = new byte[8];
                         serialPort1.Write(sendData, 0, 2);
                         Thread.Sleep(5);
