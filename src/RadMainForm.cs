@@ -150,8 +150,8 @@ namespace MDC20
                 catch (OperationCanceledException) { return; }
 
                 // Every pass resends both motor speeds. The sign picks the direction byte:
-                // 0x64/0x66 for motor 1 and 0x65/0x67 for motor 2. A zero speed passes e = false
-                // so the stop frame skips the enable check.
+                // 0x64/0x66 for motor 1 and 0x65/0x67 for motor 2. A zero speed passes
+                // checkEnabled = false so the stop frame skips the enable check.
                 try
                 {
                     if (speedMotor1 > 0)
@@ -294,7 +294,7 @@ namespace MDC20
             }
         }
 
-        private void motorsSpeed(int id,int acceleration, byte dir , int speed,bool e=true) 
+        private void motorsSpeed(int id,int acceleration, byte dir , int speed,bool checkEnabled=true) 
         {
             // Speed is clamped to 0..254 before the byte cast, so trackbar values up to 255 never
             // wrap. Example: 255 is sent as 254.
@@ -304,11 +304,12 @@ namespace MDC20
             byte[] sendData = { (byte)id, 0x68, (byte)acceleration, (byte)id, dir, (byte)speed };
 
             Thread.Sleep(5);
-            // With e true, frames for a disabled motor are dropped here. The enable-toggle
-            // handlers also set the speed to 0, so the next pass sends a stop with e false.
-            if ((dir == 0x64 || dir == 0x66) && !(radCbxEnableMotor1.Checked) && e)
+            // With checkEnabled true, frames for a disabled motor are dropped here. The
+            // enable-toggle handlers also set the speed to 0, so the next pass sends a stop with
+            // checkEnabled false.
+            if ((dir == 0x64 || dir == 0x66) && !(radCbxEnableMotor1.Checked) && checkEnabled)
                 return;
-            else if ((dir == 0x65 || dir == 0x67) && !(radCbxEnableMotor2.Checked) && e)
+            else if ((dir == 0x65 || dir == 0x67) && !(radCbxEnableMotor2.Checked) && checkEnabled)
                 return;
 
             try
