@@ -117,12 +117,12 @@ namespace MDC20
                 {
                     sendData3[0] = (byte)Id;
                     sendData3[1] = 0xcb;
-                    sendData3[2] = (byte)writeMode;
+                    sendData3[2] = writeMode;
                     sendData3[3] = (byte)Id;
                     sendData3[4] = 0xcc;
                     sendData3[5] = (byte)speed;
                     sendData3[6] = (byte)Id;
-                    sendData3[7] = (byte)dir;
+                    sendData3[7] = dir;
                     sendData3[8] = (byte)last;
                 }
                 serialPort1.Write(sendData3, 0, 9);           
@@ -229,7 +229,6 @@ namespace MDC20
                     {
                         int Id = int.Parse(radTxtIDDC.Text);
                         byte[] sendData = new byte[2] { (byte)Id, encoder1Query };
-                        byte[] receiveData = new byte[8];
                         serialPort1.Write(sendData, 0, 2);
                         Thread.Sleep(5);
                         // On a reply that is not an integer, res1 is false, so the meter keeps its
@@ -265,7 +264,6 @@ namespace MDC20
                     {
                         int Id = int.Parse(radTxtIDDC.Text);
                         byte[] sendData = new byte[2] { (byte)Id, encoder2Query };
-                        byte[] receiveData = new byte[8];
                         serialPort1.Write(sendData, 0, 2);
                         Thread.Sleep(5);
                         res2 = int.TryParse(serialPort1.ReadLine(), out returnValue2);
@@ -323,8 +321,8 @@ namespace MDC20
                 // readEncoders gets the encoder reply rather than these lines.
                 if (SerialState == Serial.Connected)
                 {
-                    string deg = serialPort1.ReadLine();
-                    string quad = serialPort1.ReadLine();
+                    serialPort1.ReadLine();
+                    serialPort1.ReadLine();
                 }
             }
             catch (Exception ex)
@@ -566,8 +564,6 @@ namespace MDC20
 
         private void cmdBarBtnSettings_Click(object sender, EventArgs e)
         {
-            Point Location = this.Location;
-
             RadFormSettings radFormSettings = new RadFormSettings();
             radFormSettings.Location = new Point(Location.X+20,Location.Y+20);
             radFormSettings.Show();
